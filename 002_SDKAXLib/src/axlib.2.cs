@@ -61,6 +61,35 @@ namespace SDK_AXLib
     [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), Guid("D2CCEF35-5CEA-431C-AAA8-8E2B9AE5416B"), TypeLibType(TypeLibTypeFlags.FHidden | TypeLibTypeFlags.FDispatchable)]
     public interface _DEvviriaReaderSDK
     {
+        [DispId(1)]
+        string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(2)]
+        int PageCount { get; set; }
+        [DispId(3)]
+        int CurPage { get; set; }
+        [DispId(4)]
+        short Rotate { get; set; }
+        [DispId(5)]
+        int ZoomLevel { get; set; }
+        [DispId(6)]
+        PDFPrinter Printer { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(7)]
+        string CurrentTool { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(8)]
+        short FormFieldsHighlightAlpha { get; set; }
+        [DispId(9)]
+        [ComAliasName("stdole.OLE_COLOR")]
+        uint FormFieldsHighlightColor { get; set; }
+        [DispId(10)]
+        PDFDocumentInfo DocumentInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+        [DispId(11)]
+        bool bHighlightFormFields { get; set; }
+        [DispId(12)]
+        bool bHasFormFields { get; set; }
+        [DispId(13)]
+        string FilePath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+        [DispId(14)]
+        string ActiveXVersion { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
         /// <summary>
         /// With PreserveSig the declared return type is used as the call's result directly. The
         /// bool only reports whether the control opened the file; callers should test it before
@@ -351,6 +380,43 @@ namespace SDK_AXLib
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x11)]
         void OnCloseDocument([MarshalAs(UnmanagedType.BStr)] string FilePath);
+    }
+
+    /// <summary>
+    /// The events a plain COM client subscribes to. Adding or removing a handler goes to the
+    /// provider named here, which advises one sink helper per handler on the control.
+    /// </summary>
+    [ComEventInterface(typeof(_DEvviriaReaderSDKEvents), typeof(_DEvviriaReaderSDKEvents_EventProvider)), TypeLibType(TypeLibTypeFlags.FHidden), ComVisible(false)]
+    public interface _DEvviriaReaderSDKEvents_Event
+    {
+        event _DEvviriaReaderSDKEvents_BeforeDrawEventHandler BeforeDraw;
+        event _DEvviriaReaderSDKEvents_AfterDrawEventHandler AfterDraw;
+        event _DEvviriaReaderSDKEvents_OnZoomChangeEventHandler OnZoomChange;
+        event _DEvviriaReaderSDKEvents_OnPageChangeEventHandler OnPageChange;
+        event _DEvviriaReaderSDKEvents_OnOpenPasswordEventHandler OnOpenPassword;
+        event _DEvviriaReaderSDKEvents_OnHypeLinkEventHandler OnHypeLink;
+        event _DEvviriaReaderSDKEvents_OnSearchProgressEventHandler OnSearchProgress;
+        event _DEvviriaReaderSDKEvents_OnOpenDocumentEventHandler OnOpenDocument;
+        event _DEvviriaReaderSDKEvents_CustomFileGetSizeEventHandler CustomFileGetSize;
+        event _DEvviriaReaderSDKEvents_CustomFileGetBlockEventHandler CustomFileGetBlock;
+        event _DEvviriaReaderSDKEvents_OnContextMenuEventHandler OnContextMenu;
+        event _DEvviriaReaderSDKEvents_OnDocumentChangeEventHandler OnDocumentChange;
+        event _DEvviriaReaderSDKEvents_OnClickEventHandler OnClick;
+        event _DEvviriaReaderSDKEvents_OnDbClickEventHandler OnDbClick;
+        event _DEvviriaReaderSDKEvents_OnRButtonClickEventHandler OnRButtonClick;
+        event _DEvviriaReaderSDKEvents_OnCloseDocumentEventHandler OnCloseDocument;
+    }
+
+    public interface Link_Dest
+    {
+    }
+
+    public interface PDFDocumentInfo
+    {
+    }
+
+    public enum BrowseMode
+    {
     }
 
     /// <summary>

@@ -69,6 +69,26 @@ namespace SDK_AXLib
 		string GetFindFileName();
 	}
 
+	[ComImport, Guid("12975445-3119-44F3-864E-DC7BBA78B6A0"), CoClass(typeof(PDFOutlineClass))]
+	public interface PDFOutline : IPDFOutline
+	{
+	}
+
+	[ComImport, Guid("C109DE9B-C193-499B-A3EE-AB4A75D1C548"), CoClass(typeof(PDFPrinterClass))]
+	public interface PDFPrinter : IPDFPrinter
+	{
+	}
+
+	[ComImport, Guid("0B5A2381-32B7-4EA7-8726-E6C5655E3605"), CoClass(typeof(FindResultClass))]
+	public interface FindResult : IFindResult
+	{
+	}
+
+	[ComImport, Guid("D2CCEF35-5CEA-431C-AAA8-8E2B9AE5416B"), CoClass(typeof(EvviriaReaderSDKClass))]
+	public interface EvviriaReaderSDK : _DEvviriaReaderSDK, _DEvviriaReaderSDKEvents_Event
+	{
+	}
+
 	/// <summary>
 	/// Coclass wrapper. It implements both the dispatch interface and the coclass interface, so its
 	/// DispIds must stay equal to those on IPDFOutline.
@@ -299,6 +319,52 @@ namespace SDK_AXLib
 		/// </summary>
 		[DispId(-552), MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		public virtual extern void AboutBox();
+
+		[DispId(1)]
+		public virtual extern string Password { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(2)]
+		public virtual extern int PageCount { get; set; }
+		[DispId(3)]
+		public virtual extern int CurPage { get; set; }
+		[DispId(4)]
+		public virtual extern short Rotate { get; set; }
+		[DispId(5)]
+		public virtual extern int ZoomLevel { get; set; }
+		[DispId(6)]
+		public virtual extern PDFPrinter Printer { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(7)]
+		public virtual extern string CurrentTool { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(8)]
+		public virtual extern short FormFieldsHighlightAlpha { get; set; }
+		[DispId(9), ComAliasName("stdole.OLE_COLOR")]
+		public virtual extern uint FormFieldsHighlightColor { get; set; }
+		[DispId(10)]
+		public virtual extern PDFDocumentInfo DocumentInfo { [return: MarshalAs(UnmanagedType.Interface)] get; [param: MarshalAs(UnmanagedType.Interface)] set; }
+		[DispId(11)]
+		public virtual extern bool bHighlightFormFields { get; set; }
+		[DispId(12)]
+		public virtual extern bool bHasFormFields { get; set; }
+		[DispId(13)]
+		public virtual extern string FilePath { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+		[DispId(14)]
+		public virtual extern string ActiveXVersion { [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr)] set; }
+
+		public virtual extern event _DEvviriaReaderSDKEvents_BeforeDrawEventHandler BeforeDraw;
+		public virtual extern event _DEvviriaReaderSDKEvents_AfterDrawEventHandler AfterDraw;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnZoomChangeEventHandler OnZoomChange;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnPageChangeEventHandler OnPageChange;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnOpenPasswordEventHandler OnOpenPassword;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnHypeLinkEventHandler OnHypeLink;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnSearchProgressEventHandler OnSearchProgress;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnOpenDocumentEventHandler OnOpenDocument;
+		public virtual extern event _DEvviriaReaderSDKEvents_CustomFileGetSizeEventHandler CustomFileGetSize;
+		public virtual extern event _DEvviriaReaderSDKEvents_CustomFileGetBlockEventHandler CustomFileGetBlock;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnContextMenuEventHandler OnContextMenu;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnDocumentChangeEventHandler OnDocumentChange;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnClickEventHandler OnClick;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnDbClickEventHandler OnDbClick;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnRButtonClickEventHandler OnRButtonClick;
+		public virtual extern event _DEvviriaReaderSDKEvents_OnCloseDocumentEventHandler OnCloseDocument;
 	}
 
 	/// <summary>
