@@ -150,13 +150,19 @@ namespace Tests
         }
 
         [Fact]
-        public void PrintsAndKeepsTheViewersSettings()
+        public void GivesAPrinterForAnExistingFile()
         {
-            ReaderControl control;
-            AxEvviriaReaderSDK viewer = Hosting.Viewer(out control);
+            AxEvviriaReaderSDK viewer = Hosting.Viewer();
             Assert.NotNull(viewer.OpenFileForPrinter(Hosting.Sample));
             Assert.Null(viewer.OpenFileForPrinter(Hosting.Data("missing.pdf")));
             viewer.Printer.PrintWithDialog();
+        }
+
+        [Fact]
+        public void ToolbarToolAndLanguageCallsReachTheControl()
+        {
+            ReaderControl control;
+            AxEvviriaReaderSDK viewer = Hosting.Viewer(out control);
             viewer.CurrentTool = "Hand";
             viewer.ShowToolBar(0);
             viewer.SetCurrentLanguage(1);
