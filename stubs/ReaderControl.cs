@@ -1,7 +1,7 @@
 // STAND-IN: the reader ActiveX control is a Windows binary that these machines do not have. This
 // class takes its place behind AxEvviriaReaderSDK: PdfPig reads the documents (pages, text,
-// outline, passwords); drawing, printing, dialogs, toolbars, panes and tools keep their state or
-// do nothing, for this stand-in draws nothing. UnLockActiveX accepts no key.
+// outline, passwords, permissions, form fields); drawing, printing, dialogs, toolbars, panes and
+// tools keep their state or do nothing, for this stand-in draws nothing. UnLockActiveX accepts no key.
 namespace Stubs
 {
     using System;
@@ -12,8 +12,10 @@ namespace Stubs
     using System.Runtime.InteropServices.ComTypes;
     using SDK_AXLib;
     using UglyToad.PdfPig;
+    using UglyToad.PdfPig.AcroForms;
     using UglyToad.PdfPig.Exceptions;
     using UglyToad.PdfPig.Outline;
+    using UglyToad.PdfPig.Tokens;
     using IStream = SDK_AXLib.IStream;
 
     public class ReaderControl : _DEvviriaReaderSDK, IConnectionPointContainer
@@ -27,6 +29,7 @@ namespace Stubs
         private TextSearch search;
         private TextSearch fileSearch;
         private int zoomLevel = 100;
+        private int permissions;
 
         public ReaderControl()
         {
@@ -144,6 +147,9 @@ namespace Stubs
                 this.pageTexts = PageTexts(document);
                 Bookmarks bookmarks;
                 this.outline = document.TryGetBookmarks(out bookmarks, false) ? bookmarks.Roots : new BookmarkNode[0];
+                this.permissions = Permissions(document);
+                AcroForm form;
+                this.bHasFormFields = document.TryGetForm(out form);
             }
             this.data = bytes;
             this.FilePath = path;
@@ -159,6 +165,16 @@ namespace Stubs
         private static string[] PageTexts(PdfDocument document)
         {
             return document.GetPages().Select(p => p.Text).ToArray();
+        }
+
+        // The /P entry of the encryption dictionary; a document without one restricts nothing.
+        private static int Permissions(PdfDocument document)
+        {
+            IToken token = document.Structure.Trailer.EncryptionToken;
+            IndirectReferenceToken reference = token as IndirectReferenceToken;
+            DictionaryToken encryption = (reference != null ? document.Structure.GetObject(reference.Data).Data : token) as DictionaryToken;
+            NumericToken permissions;
+            return encryption != null && encryption.TryGet(NameToken.P, out permissions) ? permissions.Int : -1;
         }
 
         public void CloseFile()
@@ -330,7 +346,7 @@ namespace Stubs
 
         public int GetDocPermissions()
         {
-            throw new NotSupportedException();
+            return this.permissions;
         }
 
         public void GotoPageView2(Link_Dest Link_Dest)

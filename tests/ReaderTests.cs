@@ -58,6 +58,16 @@ namespace Tests
         }
 
         [Fact]
+        public void TellsWhatTheOpenDocumentAllowsAndHolds()
+        {
+            AxEvviriaReaderSDK viewer = Hosting.Viewer();
+            viewer.OpenFile(Hosting.Sample, "");
+            Assert.Equal(new object[] { -1, true }, new object[] { viewer.GetDocPermissions(), viewer.bHasFormFields });
+            viewer.OpenFile(Hosting.Locked, "secret");
+            Assert.Equal(new object[] { -4, false }, new object[] { viewer.GetDocPermissions(), viewer.bHasFormFields });
+        }
+
+        [Fact]
         public void NavigatesWithHistoryAndConvertsCoordinatesByZoom()
         {
             AxEvviriaReaderSDK viewer = Hosting.Viewer();
