@@ -15,6 +15,7 @@ namespace Stubs
     using UglyToad.PdfPig.AcroForms;
     using UglyToad.PdfPig.Exceptions;
     using UglyToad.PdfPig.Outline;
+    using UglyToad.PdfPig.Parser.Parts;
     using UglyToad.PdfPig.Tokens;
     using IStream = SDK_AXLib.IStream;
 
@@ -170,11 +171,10 @@ namespace Stubs
         // The /P entry of the encryption dictionary; a document without one restricts nothing.
         private static int Permissions(PdfDocument document)
         {
-            IToken token = document.Structure.Trailer.EncryptionToken;
-            IndirectReferenceToken reference = token as IndirectReferenceToken;
-            DictionaryToken encryption = (reference != null ? document.Structure.GetObject(reference.Data).Data : token) as DictionaryToken;
+            DictionaryToken encryption;
             NumericToken permissions;
-            return encryption != null && encryption.TryGet(NameToken.P, out permissions) ? permissions.Int : -1;
+            return DirectObjectFinder.TryGet(document.Structure.Trailer.EncryptionToken, document.Structure.TokenScanner, out encryption)
+                && encryption.TryGet(NameToken.P, out permissions) ? permissions.Int : -1;
         }
 
         public void CloseFile()
