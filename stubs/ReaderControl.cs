@@ -159,6 +159,7 @@ namespace Stubs
             this.CurPage = 1;
             this.backward.Clear();
             this.forward.Clear();
+            this.search = null;
             this.events.Fire(s => s.OnOpenDocument(path));
             return true;
         }
@@ -186,6 +187,11 @@ namespace Stubs
             this.FilePath = "";
             this.PageCount = 0;
             this.CurPage = 0;
+            this.permissions = 0;
+            this.bHasFormFields = false;
+            this.backward.Clear();
+            this.forward.Clear();
+            this.search = null;
             this.events.Fire(s => s.OnCloseDocument(path));
         }
 

@@ -90,6 +90,7 @@ namespace Tests
             control.OpenFile(Hosting.Sample, "");
             control.GotoPage(2);
             provider.OnPageChange -= first;
+            provider.OnZoomChange -= null;
             control.GotoPage(3);
             Assert.Equal(new[] { "first", "second", "second" }, calls);
         }

@@ -21,8 +21,10 @@ namespace Tests
             Assert.False(viewer.OpenFile(Hosting.Data("missing.pdf"), ""));
             Assert.True(viewer.OpenFile(Hosting.Sample, ""));
             Assert.Equal(new object[] { 3, 1, Hosting.Sample }, new object[] { viewer.PageCount, viewer.CurPage, viewer.FilePath });
+            viewer.FindFirst("fox", false, true);
+            viewer.GotoPage(2);
             viewer.CloseFile();
-            Assert.Equal(0, viewer.PageCount);
+            Assert.Equal(new object[] { 0, 0, false, false, false }, new object[] { viewer.PageCount, viewer.GetDocPermissions(), viewer.bHasFormFields, viewer.ExistBackwardStack(), viewer.FindNext(true) });
             Assert.Equal(new[] { "open " + Hosting.Sample, "close " + Hosting.Sample }, events);
         }
 

@@ -59,97 +59,97 @@ internal sealed class _DEvviriaReaderSDKEvents_EventProvider : _DEvviriaReaderSD
   public event _DEvviriaReaderSDKEvents_BeforeDrawEventHandler BeforeDraw
   {
     add { Advise ( h => h.m_BeforeDrawDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_BeforeDrawDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_BeforeDrawDelegate != null && h.m_BeforeDrawDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_AfterDrawEventHandler AfterDraw
   {
     add { Advise ( h => h.m_AfterDrawDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_AfterDrawDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_AfterDrawDelegate != null && h.m_AfterDrawDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnZoomChangeEventHandler OnZoomChange
   {
     add { Advise ( h => h.m_OnZoomChangeDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnZoomChangeDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnZoomChangeDelegate != null && h.m_OnZoomChangeDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnPageChangeEventHandler OnPageChange
   {
     add { Advise ( h => h.m_OnPageChangeDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnPageChangeDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnPageChangeDelegate != null && h.m_OnPageChangeDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnOpenPasswordEventHandler OnOpenPassword
   {
     add { Advise ( h => h.m_OnOpenPasswordDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnOpenPasswordDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnOpenPasswordDelegate != null && h.m_OnOpenPasswordDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnHypeLinkEventHandler OnHypeLink
   {
     add { Advise ( h => h.m_OnHypeLinkDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnHypeLinkDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnHypeLinkDelegate != null && h.m_OnHypeLinkDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnSearchProgressEventHandler OnSearchProgress
   {
     add { Advise ( h => h.m_OnSearchProgressDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnSearchProgressDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnSearchProgressDelegate != null && h.m_OnSearchProgressDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnOpenDocumentEventHandler OnOpenDocument
   {
     add { Advise ( h => h.m_OnOpenDocumentDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnOpenDocumentDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnOpenDocumentDelegate != null && h.m_OnOpenDocumentDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_CustomFileGetSizeEventHandler CustomFileGetSize
   {
     add { Advise ( h => h.m_CustomFileGetSizeDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_CustomFileGetSizeDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_CustomFileGetSizeDelegate != null && h.m_CustomFileGetSizeDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_CustomFileGetBlockEventHandler CustomFileGetBlock
   {
     add { Advise ( h => h.m_CustomFileGetBlockDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_CustomFileGetBlockDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_CustomFileGetBlockDelegate != null && h.m_CustomFileGetBlockDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnContextMenuEventHandler OnContextMenu
   {
     add { Advise ( h => h.m_OnContextMenuDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnContextMenuDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnContextMenuDelegate != null && h.m_OnContextMenuDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnDocumentChangeEventHandler OnDocumentChange
   {
     add { Advise ( h => h.m_OnDocumentChangeDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnDocumentChangeDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnDocumentChangeDelegate != null && h.m_OnDocumentChangeDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnClickEventHandler OnClick
   {
     add { Advise ( h => h.m_OnClickDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnClickDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnClickDelegate != null && h.m_OnClickDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnDbClickEventHandler OnDbClick
   {
     add { Advise ( h => h.m_OnDbClickDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnDbClickDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnDbClickDelegate != null && h.m_OnDbClickDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnRButtonClickEventHandler OnRButtonClick
   {
     add { Advise ( h => h.m_OnRButtonClickDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnRButtonClickDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnRButtonClickDelegate != null && h.m_OnRButtonClickDelegate == value ) ; }
   }
 
   public event _DEvviriaReaderSDKEvents_OnCloseDocumentEventHandler OnCloseDocument
   {
     add { Advise ( h => h.m_OnCloseDocumentDelegate = value ) ; }
-    remove { Unadvise ( h => h.m_OnCloseDocumentDelegate == value ) ; }
+    remove { Unadvise ( h => h.m_OnCloseDocumentDelegate != null && h.m_OnCloseDocumentDelegate == value ) ; }
   }
 
   // Unadvises every sink helper that is still connected.
