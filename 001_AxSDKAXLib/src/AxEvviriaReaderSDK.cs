@@ -867,7 +867,7 @@ namespace AxSDK_AXLib
                 // connection cannot be made, the catch absorbs the exception and cookie stays
                 // unset. The control still answers calls, but its events are not delivered through
                 // this sink.
-                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie((object)this.ocx, (object)this.eventMulticaster, typeof(global::SDK_AXLib._DEvviriaReaderSDKEvents));
+                this.cookie = new global::System.Windows.Forms.AxHost.ConnectionPointCookie(this.ocx, this.eventMulticaster, typeof(global::SDK_AXLib._DEvviriaReaderSDKEvents));
             }
             catch (global::System.Exception ex)
             {
