@@ -37,20 +37,20 @@ public sealed class _DEvviriaReaderSDKEvents_SinkHelper : _DEvviriaReaderSDKEven
   /// Every event method follows the same pattern: if no handler is set, the call returns quietly,
   /// and the delegate is called at most once per event.
   /// </summary>
-  public void BeforeDraw ( int a ) 
+  public void BeforeDraw ( int dc ) 
   {
     if ( m_BeforeDrawDelegate != null ) 
     {
-      m_BeforeDrawDelegate ( a ) ;
+      m_BeforeDrawDelegate ( dc ) ;
       return ;
     }
   }
 
-  public void AfterDraw ( int a ) 
+  public void AfterDraw ( int dc ) 
   {
     if ( m_AfterDrawDelegate != null ) 
     {
-      m_AfterDrawDelegate ( a ) ;
+      m_AfterDrawDelegate ( dc ) ;
       return ;
     }
   }
@@ -74,58 +74,58 @@ public sealed class _DEvviriaReaderSDKEvents_SinkHelper : _DEvviriaReaderSDKEven
   }
 
   /// <summary>
-  /// Both arguments are ref, so whatever the handler writes into a and b goes back to the control;
-  /// with no handler they return to the control unchanged.
+  /// Both arguments are ref, so whatever the handler writes into Password and cancel goes back to
+  /// the control; with no handler they return to the control unchanged.
   /// </summary>
-  public void OnOpenPassword ( ref String a , ref bool b ) 
+  public void OnOpenPassword ( ref String Password , ref bool cancel ) 
   {
     if ( m_OnOpenPasswordDelegate != null ) 
     {
-      m_OnOpenPasswordDelegate ( ref a , ref b ) ;
+      m_OnOpenPasswordDelegate ( ref Password , ref cancel ) ;
       return ;
     }
   }
 
   /// <summary>
-  /// The handler can set d, and that value goes back to the control; with no handler, d keeps the
-  /// value the control passed in.
+  /// The handler can set cancel, and that value goes back to the control; with no handler, cancel
+  /// keeps the value the control passed in.
   /// </summary>
-  public void OnHypeLink ( String a , String b , Link_Dest c , ref bool d ) 
+  public void OnHypeLink ( String linktype , String linkdata , Link_Dest dest , ref bool cancel ) 
   {
     if ( m_OnHypeLinkDelegate != null ) 
     {
-      m_OnHypeLinkDelegate ( a , b , c , ref d ) ;
+      m_OnHypeLinkDelegate ( linktype , linkdata , dest , ref cancel ) ;
       return ;
     }
   }
 
-  public void OnSearchProgress ( int a , int b ) 
+  public void OnSearchProgress ( int pageNumber , int PageCount ) 
   {
     if ( m_OnSearchProgressDelegate != null ) 
     {
-      m_OnSearchProgressDelegate ( a , b ) ;
+      m_OnSearchProgressDelegate ( pageNumber , PageCount ) ;
       return ;
     }
   }
 
-  public void OnOpenDocument ( String a ) 
+  public void OnOpenDocument ( String FilePath ) 
   {
     if ( m_OnOpenDocumentDelegate != null ) 
     {
-      m_OnOpenDocumentDelegate ( a ) ;
+      m_OnOpenDocumentDelegate ( FilePath ) ;
       return ;
     }
   }
 
   /// <summary>
-  /// The size reaches the control only through a; with no handler, a is left as the control passed
-  /// it.
+  /// The size reaches the control only through the ref parameter size; with no handler, size is
+  /// left as the control passed it.
   /// </summary>
-  public void CustomFileGetSize ( ref int a ) 
+  public void CustomFileGetSize ( ref int size ) 
   {
     if ( m_CustomFileGetSizeDelegate != null ) 
     {
-      m_CustomFileGetSizeDelegate ( ref a ) ;
+      m_CustomFileGetSizeDelegate ( ref size ) ;
       return ;
     }
   }
@@ -133,20 +133,20 @@ public sealed class _DEvviriaReaderSDKEvents_SinkHelper : _DEvviriaReaderSDKEven
   /// <summary>
   /// With no handler this returns without doing anything, so the control is not given an error.
   /// </summary>
-  public void CustomFileGetBlock ( int a , int b , int c ) 
+  public void CustomFileGetBlock ( int pos , int pBuf , int size ) 
   {
     if ( m_CustomFileGetBlockDelegate != null ) 
     {
-      m_CustomFileGetBlockDelegate ( a , b , c ) ;
+      m_CustomFileGetBlockDelegate ( pos , pBuf , size ) ;
       return ;
     }
   }
 
-  public void OnContextMenu ( int a , int b , int c ) 
+  public void OnContextMenu ( int hWnd , int ClientX , int ClientY ) 
   {
     if ( m_OnContextMenuDelegate != null ) 
     {
-      m_OnContextMenuDelegate ( a , b , c ) ;
+      m_OnContextMenuDelegate ( hWnd , ClientX , ClientY ) ;
       return ;
     }
   }
@@ -160,38 +160,38 @@ public sealed class _DEvviriaReaderSDKEvents_SinkHelper : _DEvviriaReaderSDKEven
     }
   }
 
-  public void OnClick ( int a , int b , int c ) 
+  public void OnClick ( int hWnd , int ClientX , int ClientY ) 
   {
     if ( m_OnClickDelegate != null ) 
     {
-      m_OnClickDelegate ( a , b , c ) ;
+      m_OnClickDelegate ( hWnd , ClientX , ClientY ) ;
       return ;
     }
   }
 
-  public void OnDbClick ( int a , int b , int c ) 
+  public void OnDbClick ( int hWnd , int ClientX , int ClientY ) 
   {
     if ( m_OnDbClickDelegate != null ) 
     {
-      m_OnDbClickDelegate ( a , b , c ) ;
+      m_OnDbClickDelegate ( hWnd , ClientX , ClientY ) ;
       return ;
     }
   }
 
-  public void OnRButtonClick ( int a , int b , int c ) 
+  public void OnRButtonClick ( int hWnd , int ClientX , int Client ) 
   {
     if ( m_OnRButtonClickDelegate != null ) 
     {
-      m_OnRButtonClickDelegate ( a , b , c ) ;
+      m_OnRButtonClickDelegate ( hWnd , ClientX , Client ) ;
       return ;
     }
   }
 
-  public void OnCloseDocument ( String a ) 
+  public void OnCloseDocument ( String FilePath ) 
   {
     if ( m_OnCloseDocumentDelegate != null ) 
     {
-      m_OnCloseDocumentDelegate ( a ) ;
+      m_OnCloseDocumentDelegate ( FilePath ) ;
       return ;
     }
   }
