@@ -25,8 +25,8 @@ namespace AxSDK_AXLib
         private global::System.Windows.Forms.AxHost.ConnectionPointCookie cookie;
 
         /// <summary>
-        /// These are field-like events, so only this class can invoke them. In the code shown, each
-        /// one is raised solely by its matching RaiseOn method.
+        /// These are field-like events, so only this class can invoke them. Each one is raised
+        /// solely by its matching RaiseOn method.
         /// </summary>
         public event global::AxSDK_AXLib._DEvviriaReaderSDKEvents_BeforeDrawEventHandler BeforeDraw;
 

@@ -231,9 +231,8 @@ namespace SDK_AXLib
         [DispId(0x34)]
         void ShowTitleBar(short show);
         /// <summary>
-        /// No path, buffer or stream is passed here. Of the shown members, only the
-        /// CustomFileGetSize and CustomFileGetBlock events carry file data from the host back to
-        /// the control.
+        /// No path, buffer or stream is passed here. Only the CustomFileGetSize and
+        /// CustomFileGetBlock events carry file data from the host back to the control.
         /// </summary>
         [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
         [DispId(0x35)]
